@@ -1,0 +1,12 @@
+namespace SellaVia.Services
+{
+    public interface IApplicationService
+    {
+        /// <summary>
+        /// Returns a service for a new runtime session rather than changing this instance.
+        /// </summary>
+        IApplicationService CreateNewRuntime();
+        
+        int CurrentRuntime { get; }
+    }
+}
